@@ -1,0 +1,9 @@
+using HostStub;
+
+namespace Dralavik.PmlNet.Infrastructure
+{
+    internal interface IUda<T>
+    {
+        T GetValue(Element element);
+    }
+}
